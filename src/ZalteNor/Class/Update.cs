@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using System.Configuration;
+using System.Windows.Forms;
+using System.Net;
+using System.Diagnostics;
+
+namespace ZalteNor
+{
+    public class Update
+    {
+
+        public void CheckUpdate()
+        {
+            try
+            {
+                string versionEnsamblado = ConfigurationManager.AppSettings["VersionEnsamblado"].ToString();
+                string valorDevuelto;
+
+                System.Net.WebClient wclient = new System.Net.WebClient();
+                string url="http://updates.example/sistemas/REMITOS/Zona%20Franca/version.txt";
+                string retorno = wclient.DownloadString(url);
+                valorDevuelto = retorno.ToString(); 
+                
+                if (!valorDevuelto.Contains(versionEnsamblado))
+                {
+                    //Hay una actualización disponible, lanza el setup on
+                    DialogResult dialog = MessageBox.Show("Nueva versión disponible\n\n\n¿Actualizar a la versión " + retorno + "?", "Actualización Dispomible", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                    if (dialog == DialogResult.Yes)
+                    {
+                        Process.Start("http://updates.example/sistemas/REMITOS/Zona%20Franca/setupZalteNor.exe");
+                        SaveAppConfig.Save("VersionEnsamblado", valorDevuelto); //salvo nueva version
+                        Application.Exit();                    
+
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("No hay actualizaciones disponibles", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+
+            }
+            catch (Exception eim) { MessageBox.Show(eim.Message.ToString()); }
+        }
+
+        
+    }
+}

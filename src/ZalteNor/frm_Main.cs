@@ -3,15 +3,12 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using System.Threading;
 using System.Reflection;
 using DevExpress.XtraBars;
-using DevExpress.LookAndFeel;
 using System.Security.Cryptography;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 #endregion
 namespace ZalteNor

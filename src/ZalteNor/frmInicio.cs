@@ -1,3 +1,4 @@
+using System.Threading;
 using System.Windows.Forms;
 
 namespace ZalteNor
@@ -9,17 +10,24 @@ namespace ZalteNor
             InitializeComponent();
         }
 
-        // frm_Main_Load aborta el hilo de esta pantalla: la ventana se cierra tambien entonces
+        // frm_Main_Load aborta el hilo de esta pantalla. La pantalla vive dentro de un finally, que el
+        // aborto no interrumpe, y se cierra cuando el aborto se pide
         public new DialogResult ShowDialog()
         {
             try
             {
-                return base.ShowDialog();
             }
             finally
             {
-                Dispose();
+                Show();
+                while ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) == 0)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                Close();
             }
+            return DialogResult;
         }
     }
 }

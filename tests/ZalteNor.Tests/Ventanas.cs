@@ -19,7 +19,7 @@ namespace ZalteNor.Tests
             return ventana;
         }
 
-        // Pulsa en cada MessageBox el boton que toca, en orden, y devuelve sus textos; las de mas se cierran
+        // Pulsa en cada MessageBox el boton que toca, en orden, y devuelve sus textos; las demas se cierran
         public static List<string> Contestar(Action accion, params string[] botones)
         {
             List<string> textos = new List<string>();
@@ -28,10 +28,12 @@ namespace ZalteNor.Tests
                 if (caja.GetType().Name != "MessageBoxForm")
                     return false;
                 textos.Add((string)caja.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caja));
-                if (textos.Count > botones.Length)
+                Button boton = textos.Count > botones.Length ? null
+                    : Controles(caja).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == botones[textos.Count - 1]);
+                if (boton == null)
                     caja.Close();
                 else
-                    Boton(caja, botones[textos.Count - 1]).PerformClick();
+                    boton.PerformClick();
                 return true;
             });
             return textos;

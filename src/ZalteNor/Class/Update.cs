@@ -18,7 +18,7 @@ namespace ZalteNor
                 string valorDevuelto;
 
                 System.Net.WebClient wclient = new System.Net.WebClient();
-                string url="http://updates.example/sistemas/REMITOS/Zona%20Franca/version.txt";
+                string url=ConfigurationManager.AppSettings["UrlActualizaciones"] + "version.txt";
                 string retorno = wclient.DownloadString(url);
                 valorDevuelto = retorno.ToString(); 
                 
@@ -28,7 +28,7 @@ namespace ZalteNor
                     DialogResult dialog = MessageBox.Show("Nueva versión disponible\n\n\n¿Actualizar a la versión " + retorno + "?", "Actualización Dispomible", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     if (dialog == DialogResult.Yes)
                     {
-                        Process.Start("http://updates.example/sistemas/REMITOS/Zona%20Franca/setupZalteNor.exe");
+                        Process.Start(ConfigurationManager.AppSettings["UrlActualizaciones"] + "setupZalteNor.exe");
                         SaveAppConfig.Save("VersionEnsamblado", valorDevuelto); //salvo nueva version
                         Application.Exit();                    
 

@@ -1,11 +1,17 @@
 // Stand-in for DevExpress XtraGrid (commercial WinForms grid, not published here): a DataGridView holding the
 // views and options frm_Main's designer code sets; appearance and option values are only held.
+// ExportToXls writes the grid to an .xls file through NPOI.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 
 namespace DevExpress.XtraEditors
 {
@@ -30,8 +36,26 @@ namespace DevExpress.XtraGrid
         public BaseView MainView;
         public List<BaseView> ViewCollection = new List<BaseView>();
 
+        // Escribe en un libro de Excel 97-2003 lo que muestra la grilla: los titulos de las columnas
+        // visibles y una fila por registro
         public void ExportToXls(string filePath, XlsExportOptions options)
         {
+            List<DataGridViewColumn> columnas = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            HSSFWorkbook libro = new HSSFWorkbook();
+            ISheet hoja = libro.CreateSheet(Name);
+            IRow titulos = hoja.CreateRow(0);
+            for (int c = 0; c < columnas.Count; c++)
+                titulos.CreateCell(c).SetCellValue(columnas[c].HeaderText);
+
+            foreach (DataGridViewRow fila in Rows.Cast<DataGridViewRow>().Where(f => !f.IsNewRow))
+            {
+                IRow renglon = hoja.CreateRow(hoja.LastRowNum + 1);
+                for (int c = 0; c < columnas.Count; c++)
+                    renglon.CreateCell(c).SetCellValue(Convert.ToString(fila.Cells[columnas[c].Index].FormattedValue));
+            }
+
+            using (FileStream archivo = File.Create(filePath))
+                libro.Write(archivo);
         }
     }
 }

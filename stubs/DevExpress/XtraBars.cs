@@ -14,8 +14,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; private set; }
     }
 
     public class BarItem
@@ -31,7 +29,7 @@ namespace DevExpress.XtraBars
         internal void PerformClick()
         {
             if (ItemClick != null)
-                ItemClick(this, new ItemClickEventArgs(this));
+                ItemClick(this, new ItemClickEventArgs());
         }
     }
 

@@ -130,9 +130,9 @@ namespace ZalteNor
             if (System.Windows.Forms.DialogResult.Yes == pregunta)
             {
                 //SE DESCARGAN Y EJECUTAN LOS COMPONENTES
-                Process.Start("http://downloads.example/sistemas/clientes/Seguimiento/2-DvxpressRTM.exe");
+                Process.Start("https://downloads.example/sistemas/clientes/Seguimiento/2-DvxpressRTM.exe");
                 Thread.Sleep(2000);
-                Process.Start("http://downloads.example/sistemas/clientes/Seguimiento/3-CRRuntime_32bit_13_0.msi");
+                Process.Start("https://downloads.example/sistemas/clientes/Seguimiento/3-CRRuntime_32bit_13_0.msi");
             }
             else
                 return;

@@ -15,17 +15,15 @@ namespace ZalteNor
             try
             {
                 string versionEnsamblado = ConfigurationManager.AppSettings["VersionEnsamblado"].ToString();
-                string valorDevuelto;
 
                 System.Net.WebClient wclient = new System.Net.WebClient();
                 string url=ConfigurationManager.AppSettings["UrlActualizaciones"] + "version.txt";
-                string retorno = wclient.DownloadString(url);
-                valorDevuelto = retorno.ToString(); 
+                string valorDevuelto = wclient.DownloadString(url);
                 
                 if (!valorDevuelto.Contains(versionEnsamblado))
                 {
                     //Hay una actualización disponible, lanza el setup on
-                    DialogResult dialog = MessageBox.Show("Nueva versión disponible\n\n\n¿Actualizar a la versión " + retorno + "?", "Actualización Dispomible", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                    DialogResult dialog = MessageBox.Show("Nueva versión disponible\n\n\n¿Actualizar a la versión " + valorDevuelto + "?", "Actualización Dispomible", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     if (dialog == DialogResult.Yes)
                     {
                         Process.Start(ConfigurationManager.AppSettings["UrlActualizaciones"] + "setupZalteNor.exe");
